@@ -1,3 +1,4 @@
+using System.ServiceModel;
 using System.Threading.Tasks;
 
 namespace SyviVex.qrservis
@@ -24,4 +25,16 @@ namespace SyviVex.qrservis
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/qrsor", ReplyAction="*")]
         System.Threading.Tasks.Task<qrsorResponse> qrsorAsync(qrsorRequest request);
     }
+
+    [MessageContract(WrapperName="kayit")] public class kayitRequest { [MessageBodyMember] public string qr; }
+
+    [MessageContract] public class kayitResponse { [MessageBodyMember] public bool kayitResult; }
+
+    [MessageContract(WrapperName="kayitsil")] public class kayitsilRequest { [MessageBodyMember] public string qr; }
+
+    [MessageContract] public class kayitsilResponse { [MessageBodyMember] public bool kayitsilResult; }
+
+    [MessageContract(WrapperName="qrsor")] public class qrsorRequest { [MessageBodyMember] public string qr; }
+
+    [MessageContract] public class qrsorResponse { [MessageBodyMember] public bool qrsorResult; }
 }
